@@ -310,6 +310,12 @@ namespace FIR_equalizer
             MSChart2.ChartData = taps;
         }
 
+        /// <summary>A slider's Value for a gain in dB: 0.1 dB units, and up (its Minimum) is boost.</summary>
+        private static int SliderValue(float gain)
+        {
+            return -(int)Math.Round(gain * 10);
+        }
+
         private void VScroll1_ValueChanged(object eventSender, EventArgs eventArgs)
         {
             short Index = VScroll1.GetIndex((VScrollBar)eventSender);
@@ -318,7 +324,7 @@ namespace FIR_equalizer
             if (!Redesign())
             {
                 Gain[Index] = old;
-                VScroll1[Index].Value = -(int)Math.Round(old * 10);
+                VScroll1[Index].Value = SliderValue(old);
             }
             Text1[Index].Text = Gain[Index].ToString("0.0", CultureInfo.InvariantCulture);
         }
@@ -379,7 +385,7 @@ namespace FIR_equalizer
             float value;
             bool ok = TryValue(Text1[Index].Text, out value) && value >= GAINMIN / 10f && value <= GAINMAX / 10f;
             if (ok)
-                VScroll1[Index].Value = -(int)Math.Round(value * 10);
+                VScroll1[Index].Value = SliderValue(value);
             Text1[Index].Text = Gain[Index].ToString("0.0", CultureInfo.InvariantCulture);
             if (!ok)
                 MessageBox.Show("Gain must be a number from " + GAINMIN / 10 + " to " + GAINMAX / 10 + " dB.", Text);
@@ -443,7 +449,7 @@ namespace FIR_equalizer
             {
                 Text3[i].Text = F[i].ToString("0.##", CultureInfo.InvariantCulture);
                 Text2[i].Text = Q[i].ToString("0.0##", CultureInfo.InvariantCulture);
-                VScroll1[i].Value = Math.Max(GAINMIN, Math.Min(GAINMAX, -(int)Math.Round(NewGain[i] * 10)));
+                VScroll1[i].Value = Math.Max(GAINMIN, Math.Min(GAINMAX, SliderValue(NewGain[i])));
             }
         }
 

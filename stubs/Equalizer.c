@@ -143,9 +143,10 @@ int Get_Response(float *Response, char *filename, int Config)
     for (unsigned frame = 0; frame < frames; frame++) {
         for (int n = 0; n < 2 * N; n++) {
             x[n] = 0;
-            if (frame * 2 * N + n < size && fread(sample, 1, 2, f) == 2)
+            if (frame * 2 * N + n < size && fread(sample, 1, 2, f) == 2) {
                 x[n] = (short)Little(sample, 2) / 32768.0 * window[n];
-            if (frame * 2 * N + n < size) fseek(f, 2 * (channels - 1), SEEK_CUR);
+                if (channels > 1) fseek(f, 2 * (channels - 1), SEEK_CUR);
+            }
         }
         for (int k = 0; k < N; k++) {
             double re = 0, im = 0;
