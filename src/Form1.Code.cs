@@ -417,7 +417,10 @@ namespace FIR_equalizer
             if (Redesign())
                 Response = null;
             else
+            {
+                Config = old;
                 (old == 0 ? RadioButton1 : RadioButton2).Checked = true;
+            }
         }
 
         private void CheckBox1_CheckedChanged(object eventSender, EventArgs eventArgs)

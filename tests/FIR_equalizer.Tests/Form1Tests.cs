@@ -177,10 +177,12 @@ namespace FIR_equalizer.Tests
         [Fact]
         public void Narrowband_IsRefusedWhenABandLiesAboveItsNyquist()
         {
+            form.LoadResponse(Wav(16000, 2000));
             Enter(form._Text3_3, "6000");
             Assert.Equal(1, Messages(() => form.RadioButton1.Checked = true));
             Assert.True(form.RadioButton2.Checked);
             Enter(form._Text3_3, "3000");
+            Assert.Equal(3, Data(form.MSChart1).GetLength(1));
             form.RadioButton1.Checked = true;
             Assert.Equal(1, Messages(() => Enter(form._Text3_3, "5000")));
             Assert.Equal("3000", form._Text3_3.Text);
