@@ -440,7 +440,7 @@ namespace FIR_equalizer
             Text9.RightToLeft = System.Windows.Forms.RightToLeft.No;
             Text9.Size = new System.Drawing.Size(25, 13);
             Text9.TabIndex = 90;
-            Text9.Text = "20";
+            Text9.Text = "-20";
             Text9.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // Text8
