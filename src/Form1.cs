@@ -297,7 +297,7 @@ namespace FIR_equalizer
             MSChart3.Name = "MSChart3";
             MSChart3.OcxState = (System.Windows.Forms.AxHost.State)resources.GetObject("MSChart3.OcxState");
             MSChart3.Size = new System.Drawing.Size(945, 313);
-            MSChart3.TabIndex = FREQMIN;
+            MSChart3.TabIndex = 100;
             // 
             // Text11
             // 
@@ -320,7 +320,7 @@ namespace FIR_equalizer
             Text10.BorderStyle = System.Windows.Forms.BorderStyle.None;
             Text10.Cursor = System.Windows.Forms.Cursors.IBeam;
             Text10.ForeColor = System.Drawing.SystemColors.WindowText;
-            Text10.Location = new System.Drawing.Point(FREQMIN, 26);
+            Text10.Location = new System.Drawing.Point(100, 26);
             Text10.MaxLength = 0;
             Text10.Name = "Text10";
             Text10.ReadOnly = true;
@@ -398,7 +398,7 @@ namespace FIR_equalizer
             Button_Reset.BackColor = System.Drawing.SystemColors.Control;
             Button_Reset.Cursor = System.Windows.Forms.Cursors.Default;
             Button_Reset.ForeColor = System.Drawing.SystemColors.ControlText;
-            Button_Reset.Location = new System.Drawing.Point(GAINMAX, 62);
+            Button_Reset.Location = new System.Drawing.Point(200, 62);
             Button_Reset.Name = "Button_Reset";
             Button_Reset.RightToLeft = System.Windows.Forms.RightToLeft.No;
             Button_Reset.Size = new System.Drawing.Size(78, 20);
@@ -434,7 +434,7 @@ namespace FIR_equalizer
             Text9.Cursor = System.Windows.Forms.Cursors.IBeam;
             Text9.Enabled = false;
             Text9.ForeColor = System.Drawing.SystemColors.WindowText;
-            Text9.Location = new System.Drawing.Point(8, GAINMAX);
+            Text9.Location = new System.Drawing.Point(8, 200);
             Text9.MaxLength = 0;
             Text9.Name = "Text9";
             Text9.RightToLeft = System.Windows.Forms.RightToLeft.No;
